@@ -138,7 +138,8 @@ namespace ExpFavMenu_Config.Classes
 			switch (key)
 			{
 				case "bordertransparency":
-				case "borderalpha": section.SetType<int>(key, val); break;
+				case "borderalpha":
+				case "sort": section.SetType<int>(key, val); break;
 				default: return false;
 			}
 			return true;
@@ -191,7 +192,7 @@ namespace ExpFavMenu_Config.Classes
 					}
 					break;
 
-				// Per-side colors are kept as the text given, without conversion.
+				// Colors, single or per side, are kept as the text given, without conversion.
 				case "bordercolor":
 					if (val.Contains(","))
 					{
@@ -216,7 +217,7 @@ namespace ExpFavMenu_Config.Classes
 					else
 					{
 						//only one of this value type.
-						section.SetType<int>(key, val);
+						section.Set(key, val);
 					}
 					break;
 

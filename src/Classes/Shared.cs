@@ -79,11 +79,11 @@ namespace ExpFavMenu_Config.Classes
 
 		/// <summary>
 		/// Hooks events by name through reflection, so any control type exposing TextChanged or
-		/// CheckChanged is covered. Other events are not hooked.
+		/// CheckedChanged is covered. Other events are not hooked.
 		/// </summary>
 		public static void AssignModifiedEvent(Control ctrl, EventHandler modified)
 		{
-			var evtnames = new List<string> { "TextChanged", "CheckChanged" };
+			var evtnames = new List<string> { "TextChanged", "CheckedChanged" };
 			var type = ctrl.GetType();
 			var evts = type.GetEvents();
 			foreach (var @event in evts)

@@ -223,12 +223,15 @@ namespace ExpFavMenu_Config.Forms
                         // parse is therefore accepted as it stands.
                         var fileVersion = new System.Version(versionString);
                         var ourVersion = new System.Version(Product.ProductVersion);
-                        // A lower file version asks Yes/No. Yes and No match none of Abort, Retry
-                        // or Ignore, so either answer falls through to config = true and the
-                        // editor opens.
+                        // A lower or higher file version asks Yes/No. No returns without opening
+                        // the editor, and Yes falls through to config = true.
                         if (fileVersion.CompareTo(ourVersion) < 0)
                         {
                             var results = OlderVersionDialog();
+                            if (results == DialogResult.No)
+                            {
+                                return;
+                            }
                             if (results == DialogResult.Abort)
                             {
                                 Close();
@@ -246,6 +249,10 @@ namespace ExpFavMenu_Config.Forms
                         else if (fileVersion.CompareTo(ourVersion) > 0)
                         {
                             var results = NewerVersionDialog();
+                            if (results == DialogResult.No)
+                            {
+                                return;
+                            }
                             if (results == DialogResult.Abort)
                             {
                                 Close();
@@ -269,7 +276,7 @@ namespace ExpFavMenu_Config.Forms
             }
 
             // The editor opens here whenever the loop ends by Ignore, a passed check, or a failed
-            // Read. Only Abort returns early.
+            // Read. Only Abort, or No to a version dialog, returns early.
             var form = new NewForm(file, text);
             form.ShowDialog();
         }

@@ -395,6 +395,9 @@ namespace ExpFavMenu_Config.Forms
 			// item selected hot key color
 			btnItemHotKeyColor.Click += (a,b) => { EventPickColor(lblItemHotKeyColor); };
 
+			// item base color
+			btnItemBaseColor.Click += (a,b) => { EventPickColor(lblItemBaseColor); };
+
 			// menu background color
 			btnMenuBackgroundColor.Click += (a,b) => { EventPickColor(lblMenuBackgroundColor); };
 			// Side 0 drives all sides while they are locked, so each change is pushed to the
@@ -538,6 +541,12 @@ namespace ExpFavMenu_Config.Forms
 
 			if (c.TryGetValue(out iVal,"bordertransparency","borderalpha"))
 				nudMenuBorderTransparency0.Value = iVal;
+
+			if (c.TryGetValue(out iVal,"borderweight"))
+				nudMenuBorderWeight0.Value = iVal;
+
+			if (c.TryGetValue(out sVal,"bordercolor"))
+				lblMenuBorderColor0.Text = sVal;
 
 			NumericUpDown[] nudFields = new[]
 			{nudMenuBorderTransparency0,nudMenuBorderTransparency1,nudMenuBorderTransparency2,nudMenuBorderTransparency3};
