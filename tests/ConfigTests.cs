@@ -9,11 +9,13 @@ namespace ExpFavMenu_Config.Tests
 		[Fact]
 		public void ReadConfigMatchesSectionsAndSkipsTheRest()
 		{
-			var c = Config.ReadConfig("x=1\n[MENU]\n# x=2\nX=100\n[Other]\ny=5\n[Item]\nSort=1\nBorderColor=00FF00\nTextAlign=left\n[menu]\nY=20\n");
+			var c = Config.ReadConfig("x=1\n[MENU]\n#X=2\nX=100\nY=20\n[Other]\nY=5\n[Item]\nSort=1\nBorderColor=00FF00\nTextAlign=left\n[menu]\nWidth=300\n");
 
 			var menu = c.GetConfigSection("menu");
 			Assert.Equal("100", menu.Get("x"));
 			Assert.Equal("20", menu.Get("y"));
+			Assert.Equal("300", menu.Get("width"));
+			Assert.False(menu.Contains("#x"));
 			Assert.Null(c.GetConfigSection("other"));
 			var item = c.GetConfigSection("item");
 			Assert.Equal(1, item.Get("sort"));
