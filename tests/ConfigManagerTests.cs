@@ -47,6 +47,7 @@ namespace ExpFavMenu_Config.Tests
 		{
 			ConfigManager.ConfigFolder = _folder;
 			Assert.True(ConfigManager.Write("mine", "one"));
+			Assert.Equal(new[] { "mine" }, ConfigManager.Files);
 			Assert.True(ConfigManager.Write("mine", "two"));
 			string text;
 			Assert.True(ConfigManager.Read("mine_backup", out text));
@@ -64,6 +65,9 @@ namespace ExpFavMenu_Config.Tests
 			Assert.False(ConfigManager.Exists("favoritesmenu"));
 			Assert.DoesNotContain("favoritesmenu", ConfigManager.Files);
 			Assert.False(ConfigManager.Delete("favoritesmenu"));
+
+			// A name too long for the file system makes the copy fail.
+			Assert.False(ConfigManager.Copy("mine", new string('x', 300)));
 		}
 	}
 }

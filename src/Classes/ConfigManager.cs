@@ -39,8 +39,8 @@ namespace ExpFavMenu_Config.Classes
 		{
 			var oldpath = GetPath(name);
 			var newpath = GetPath(newname);
-			// Returns false when the source is missing, or when the target exists and overwrite is
-			// off.
+			// Returns false when the source is missing, when the target exists and overwrite is
+			// off, or when the copy fails.
 			if (!File.Exists(oldpath)) return false;
 			if (!overwrite && File.Exists(newpath)) return false;
 			try
@@ -49,6 +49,7 @@ namespace ExpFavMenu_Config.Classes
 			}
 			catch
 			{
+				return false;
 			}
 			Refresh();
 			return true;
@@ -152,6 +153,7 @@ namespace ExpFavMenu_Config.Classes
 				Backup(name);
 				var buff = ascii.GetBytes(configTxt);
 				File.WriteAllBytes(GetPath(name), buff);
+				Refresh();
 				return true;
 			}
 			catch

@@ -102,6 +102,7 @@ namespace ExpFavMenu_Config.Classes
 			if (ReferenceEquals(typeof(T), typeof(bool)))
 			{
 				SetBool(key, val);
+				return;
 			}
 			// If conversion fails, nothing is stored and any earlier value for the key stays.
 			try

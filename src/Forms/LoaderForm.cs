@@ -126,8 +126,8 @@ namespace ExpFavMenu_Config.Forms
             {
                 var config = false;
                 // The loop ends in one of three ways: a check passes, Ignore breaks out, or Abort
-                // closes the form and returns without opening the editor. Retry re-runs the checks
-                // on the same text without reading the file again.
+                // closes the form and returns without opening the editor. Retry reads the file again
+                // and re-runs the checks.
                 while(!config)
                 {
                     var lower = text.ToLower();
@@ -150,6 +150,7 @@ namespace ExpFavMenu_Config.Forms
                         }
                         if (results == DialogResult.Retry)
                         {
+                            ConfigManager.Read(file, out text);
                             continue;
                         }
                     }
@@ -176,6 +177,7 @@ namespace ExpFavMenu_Config.Forms
                         }
                         if (results == DialogResult.Retry)
                         {
+                            ConfigManager.Read(file, out text);
                             continue;
                         }
                     }
@@ -205,6 +207,7 @@ namespace ExpFavMenu_Config.Forms
                         }
                         if (results == DialogResult.Retry)
                         {
+                            ConfigManager.Read(file, out text);
                             continue;
                         }
                     }

@@ -164,7 +164,9 @@ namespace ExpFavMenu_Config.Forms
 				x = Classes.Shared.PathCombine(System.Environment.CurrentDirectory,dirX,x);
 				Image p = Image.FromFile(Classes.Shared.PathCombine(System.Environment.CurrentDirectory,x));
 				if (r) p.RotateFlip(RotateFlipType.Rotate180FlipNone);
+				var old = pbMenuBackgroundType.Image;
 				pbMenuBackgroundType.Image = p;
+				if (old != null) old.Dispose();
 			}
 			catch (Exception e)
 			{
