@@ -34,15 +34,15 @@ namespace ExpFavMenu_Config.Classes
 
 		public static System.Drawing.Color HexStringToColor(string hex)
 		{
-			return ((System.Drawing.Color)(System.Drawing.ColorTranslator.FromHtml("#" + hex)));
+			return System.Drawing.ColorTranslator.FromHtml("#" + hex);
 		}
 
 		public static System.Drawing.Color PickColor(System.Drawing.Color prevColor)
 		{
 			var dlg = new ColorDialog { Color = prevColor, AnyColor = true };
 
-			DialogResult consoleColor = dlg.ShowDialog();
-			if (consoleColor == DialogResult.OK)
+			DialogResult result = dlg.ShowDialog();
+			if (result == DialogResult.OK)
 			{
 				return dlg.Color;
 			}
@@ -53,9 +53,7 @@ namespace ExpFavMenu_Config.Classes
 
 		public static System.Drawing.Color PickColor(string prevColor)
 		{
-			var cPrev = HexStringToColor(prevColor);
-
-			return PickColor(cPrev);
+			return PickColor(HexStringToColor(prevColor));
 		}
 		#endregion
 
@@ -64,17 +62,17 @@ namespace ExpFavMenu_Config.Classes
 		/// </summary>
 		public static List<T> FindControls<T>(Control basectrl) where T : class
 		{
-			var thisui = new List<T>();
+			var found = new List<T>();
 			foreach (Control ctrl in basectrl.Controls)
 			{
-				var cUsing = ctrl as T;
-				if (cUsing != null)
+				var match = ctrl as T;
+				if (match != null)
 				{
-					thisui.Add(cUsing);
+					found.Add(match);
 				}
-				thisui.AddRange(FindControls<T>(ctrl));
+				found.AddRange(FindControls<T>(ctrl));
 			}
-			return thisui;
+			return found;
 		}
 
 		/// <summary>
