@@ -11,7 +11,7 @@ namespace ExpFavMenu_Config.Forms
 {
 	public partial class NewForm : Form
 	{
-		private ExpFavMenu_Config.Classes.FileState _state;
+		private FileState _state;
 		private readonly string _name;
 		private readonly string _configTxt;
 
@@ -25,11 +25,11 @@ namespace ExpFavMenu_Config.Forms
 			_configTxt = configTxt;
 
 			// Setup dropdowns
-			cbItemTextAlign.Items.AddRange(Classes.Config.TextAlignValues);
-			SetSelectedItem(cbItemTextAlign, Classes.Config.TextAlignValues[0]);
+			cbItemTextAlign.Items.AddRange(Config.TextAlignValues);
+			SetSelectedItem(cbItemTextAlign, Config.TextAlignValues[0]);
 
-			cbMenuBackgroundType.Items.AddRange(Classes.Config.BackgroundTypes);
-			SetSelectedItem(cbMenuBackgroundType, Classes.Config.BackgroundTypes[0]);
+			cbMenuBackgroundType.Items.AddRange(Config.BackgroundTypes);
+			SetSelectedItem(cbMenuBackgroundType, Config.BackgroundTypes[0]);
 
 			cbItemEquipIconAlign.Items.AddRange(new string[] {"Right", "Left"});
 			SetSelectedItem(cbItemEquipIconAlign, "Right");
@@ -41,21 +41,21 @@ namespace ExpFavMenu_Config.Forms
 		/// </summary>
 		private void NewForm_FormClosing(object sender, FormClosingEventArgs e)
 		{
-			if (_state != ExpFavMenu_Config.Classes.FileState.Modified && _state != ExpFavMenu_Config.Classes.FileState.New) return;
+			if (_state != FileState.Modified && _state != FileState.New) return;
 
-			string s = _state == ExpFavMenu_Config.Classes.FileState.New
+			string message = _state == FileState.New
 				? "You have not saved this file yet,"
 				: "There are unsaved changes,";
 
-			string captionX = _state == ExpFavMenu_Config.Classes.FileState.New ? "New file" : "Unsaved changes";
+			string caption = _state == FileState.New ? "New file" : "Unsaved changes";
 
-			DialogResult m = MessageBox.Show(s + " are you sure you want to close?",captionX,MessageBoxButtons.YesNo);
-			if (m == DialogResult.No) e.Cancel = true;
+			DialogResult result = MessageBox.Show(message + " are you sure you want to close?",caption,MessageBoxButtons.YesNo);
+			if (result == DialogResult.No) e.Cancel = true;
 		}
 
 		private void NewForm_Load(object sender, EventArgs e)
 		{
-			Text = ExpFavMenu_Config.Classes.Product.Title + " - File: " + _name;
+			Text = Product.Title + " - File: " + _name;
 
 			// Bootstrap form setup
 			SetMenuBorderUnlock();
@@ -63,7 +63,7 @@ namespace ExpFavMenu_Config.Forms
 
 			if (string.IsNullOrEmpty(_configTxt))
 			{
-				_state = ExpFavMenu_Config.Classes.FileState.New;
+				_state = FileState.New;
 				SetSelectedKeys("|PAGE_UP|GAMEPAD_L1|", clbMenuKeyPageUp);
 				SetSelectedKeys("|PAGE_DOWN|GAMEPAD_R1|", clbMenuKeyPageDown);
 				SetSelectedKeys("|HOME|GAMEPAD_L3|", clbMenuKeyHome);
@@ -83,13 +83,13 @@ namespace ExpFavMenu_Config.Forms
 		/// </summary>
 		private void btnSave_Click(object sender, EventArgs e)
 		{
-			string configX = SaveConfig();
-			if (string.IsNullOrEmpty(configX)) return;
+			string config = SaveConfig();
+			if (string.IsNullOrEmpty(config)) return;
 
-			if (Classes.ConfigManager.Write(_name, configX))
+			if (ConfigManager.Write(_name, config))
 			{
 				MessageBox.Show("Save successful.");
-				_state = ExpFavMenu_Config.Classes.FileState.Saved;
+				_state = FileState.Saved;
 			}
 			else MessageBox.Show("Save failed.");
 
@@ -102,12 +102,12 @@ namespace ExpFavMenu_Config.Forms
 
 		private void EventPickColor(Label l)
 		{
-			Color color0 = Classes.Shared.PickColor(l.Text);
-			string pick = Classes.Shared.ColorToHexString(color0);
+			Color color = Shared.PickColor(l.Text);
+			string pick = Shared.ColorToHexString(color);
 			// Picking the same colour changes nothing, so no Modified event is raised.
 			if (l.Text == pick) return;
 
-			l.ForeColor = color0;
+			l.ForeColor = color;
 			l.Text = pick;
 
 			FixBackColor(l);
@@ -144,28 +144,28 @@ namespace ExpFavMenu_Config.Forms
 			string type = cbMenuBackgroundType.Text;
 			if (string.IsNullOrEmpty(type)) return;
 
-			bool r = false;
+			bool rotate = false;
 
 			// An "RGradient" type reuses the matching "Gradient" picture rotated 180 degrees.
 			// Example: "RGradientX" loads BT_GradientX.jpg flipped.
 			if (type.StartsWith("RGradient"))
 			{
-				r = true;
+				rotate = true;
 				type = type.Replace("RGradient","Gradient");
 			}
 
-			const string dirX = @"images";
+			const string imageFolder = @"images";
 
 			// A missing or unreadable preview image is only traced, and the previous image stays
 			// shown.
 			try
 			{
-				string x = string.Format("BT_{0}.jpg",type);
-				x = Classes.Shared.PathCombine(System.Environment.CurrentDirectory,dirX,x);
-				Image p = Image.FromFile(Classes.Shared.PathCombine(System.Environment.CurrentDirectory,x));
-				if (r) p.RotateFlip(RotateFlipType.Rotate180FlipNone);
+				string file = string.Format("BT_{0}.jpg",type);
+				string path = Shared.PathCombine(Environment.CurrentDirectory,imageFolder,file);
+				Image image = Image.FromFile(path);
+				if (rotate) image.RotateFlip(RotateFlipType.Rotate180FlipNone);
 				var old = pbMenuBackgroundType.Image;
-				pbMenuBackgroundType.Image = p;
+				pbMenuBackgroundType.Image = image;
 				if (old != null) old.Dispose();
 			}
 			catch (Exception e)
@@ -181,7 +181,7 @@ namespace ExpFavMenu_Config.Forms
 		private void SetMenuBorderUnlock()
 		{
 			bool set = cbMenuUnlockBorderSides.Checked;
-			if (set == false)
+			if (!set)
 			{
 				SetOtherBorderConsistent();
 			}
@@ -201,7 +201,7 @@ namespace ExpFavMenu_Config.Forms
 		/// </summary>
 		private void SetOtherBorderColor()
 		{
-			if (cbMenuUnlockBorderSides.Checked == true) return;
+			if (cbMenuUnlockBorderSides.Checked) return;
 			
 			string val = lblMenuBorderColor0.Text;
 			Label[] controls = new[] {lblMenuBorderColor1, lblMenuBorderColor2, lblMenuBorderColor3};
@@ -220,7 +220,7 @@ namespace ExpFavMenu_Config.Forms
 
 		private void SetOtherBorderTransparency()
 		{
-			if (cbMenuUnlockBorderSides.Checked == true) return;
+			if (cbMenuUnlockBorderSides.Checked) return;
 
 			decimal val = nudMenuBorderTransparency0.Value;
 			NumericUpDown[] controls = new[] {nudMenuBorderTransparency1, nudMenuBorderTransparency2, nudMenuBorderTransparency3};
@@ -232,7 +232,7 @@ namespace ExpFavMenu_Config.Forms
 
 		private void SetOtherBorderWeight()
 		{
-			if (cbMenuUnlockBorderSides.Checked == true) return;
+			if (cbMenuUnlockBorderSides.Checked) return;
 
 			decimal val = nudMenuBorderWeight0.Value;
 			NumericUpDown[] controls = new[] {nudMenuBorderWeight1, nudMenuBorderWeight2, nudMenuBorderWeight3};
@@ -264,10 +264,8 @@ namespace ExpFavMenu_Config.Forms
 			if (clb.CheckedItems.Count == 0) return "";
 			if (clb.CheckedItems.Count == 1) return clb.CheckedItems[0] as string;
 
-			string keyString = clb.CheckedItems.OfType<string>()
+			return clb.CheckedItems.OfType<string>()
 				.Aggregate("|",(current, item) => current + item + "|");
-
-			return keyString;
 		}
 
 		private void CbMenuBackgroundTypeOnSelectedIndexChanged(object sender,EventArgs eventArgs)
@@ -281,10 +279,10 @@ namespace ExpFavMenu_Config.Forms
 			// Locking the sides overwrites sides 1 to 3, so it needs confirmation. Re-checking the
 			// box raises CheckedChanged again, with Checked true, and that call applies the unlock
 			// layout; the return avoids doing it twice.
-			if (cb.Checked == false)
+			if (!cb.Checked)
 			{
-				DialogResult con = MessageBox.Show("This action will erase the other border settings. Click OK to confirm.","Set border style consistent.",MessageBoxButtons.OKCancel);
-				if (con != DialogResult.OK)
+				DialogResult result = MessageBox.Show("This action will erase the other border settings. Click OK to confirm.","Set border style consistent.",MessageBoxButtons.OKCancel);
+				if (result != DialogResult.OK)
 				{
 					// Cancel event
 					cb.Checked = true;
@@ -301,20 +299,20 @@ namespace ExpFavMenu_Config.Forms
 		/// </summary>
 		private void Modified(object sender,EventArgs e)
 		{
-			if (_state == ExpFavMenu_Config.Classes.FileState.New) return;
-			_state = ExpFavMenu_Config.Classes.FileState.Modified;
+			if (_state == FileState.New) return;
+			_state = FileState.Modified;
 		}
 
 		/// <summary>
 		/// The two radio buttons are kept mutually exclusive here by hand.
 		/// </summary>
-		private void OnRbMenuPageUpDownCountOnCheckedChanged(object a,EventArgs b)
+		private void OnRbMenuPageUpDownCountOnCheckedChanged(object sender,EventArgs e)
 		{
 			// handle radio behavior
 			if (rbMenuPageUpDownCount.Checked) rbMenuPageUpDownPercent.Checked = false;
 		}
 
-		private void OnRbMenuPageUpDownPercentOnCheckedChanged(object a,EventArgs b)
+		private void OnRbMenuPageUpDownPercentOnCheckedChanged(object sender,EventArgs e)
 		{
 			// handle radio behavior
 			if (rbMenuPageUpDownPercent.Checked) rbMenuPageUpDownCount.Checked = false;
@@ -323,10 +321,8 @@ namespace ExpFavMenu_Config.Forms
 		private bool KeyCheckedElsewhere(string key)
 		{
 			CheckedListBox[] boxes = new[] { clbMenuKeyPageUp, clbMenuKeyPageDown, clbMenuKeyHome, clbMenuKeyEnd};
-			bool match = boxes.SelectMany(x => x.CheckedItems.OfType<string>())
+			return boxes.SelectMany(x => x.CheckedItems.OfType<string>())
 				.Any(checkedkey => checkedkey == key);
-
-			return match;
 		}
 
 		// Remove the key from other list boxes
@@ -357,15 +353,15 @@ namespace ExpFavMenu_Config.Forms
 				if (KeyCheckedElsewhere(key))
 				{
 					// Ask if the other key needs unchecking
-					DialogResult a = MessageBox.Show("This key is checked in another action. This will cause a conflict."
+					DialogResult result = MessageBox.Show("This key is checked in another action. This will cause a conflict."
 								+ Environment.NewLine +
 								"Do you want to remove this key from the other action?","Key conflict",MessageBoxButtons.YesNoCancel);
-					if (a == DialogResult.Yes)
+					if (result == DialogResult.Yes)
 					{
 						KeyRemoveValue(box,key);
 					}
 
-					if (a == DialogResult.Cancel)
+					if (result == DialogResult.Cancel)
 					{
 						e.NewValue = CheckState.Unchecked;
 					}
@@ -425,16 +421,16 @@ namespace ExpFavMenu_Config.Forms
 			tbMenuX.Validating += XYOnValidating;
 			tbMenuY.Validating += XYOnValidating;
 
-			List<Control> list = Classes.Shared.FindControls<Control>(this);
+			List<Control> list = Shared.FindControls<Control>(this);
 			foreach (Control c in list)
 			{
 				// To detect changes of unsaved fields
-				Classes.Shared.AssignModifiedEvent(c,Modified);
+				Shared.AssignModifiedEvent(c,Modified);
 				// Colour labels hold hex text. Their text colour is set from that hex value so the
 				// label previews the colour.
 				if (c.Name.StartsWith("lbl") && c.Name.ToLower().Contains("color"))
 				{
-					c.ForeColor = Classes.Shared.HexStringToColor(c.Text);
+					c.ForeColor = Shared.HexStringToColor(c.Text);
 					FixBackColor(c);
 				}
 			}
@@ -458,12 +454,12 @@ namespace ExpFavMenu_Config.Forms
 		private void XYOnValidating(object sender,System.ComponentModel.CancelEventArgs cancelEventArgs)
 		{
 			TextBox tb = (TextBox)sender;
-			cancelEventArgs.Cancel = !ExpFavMenu_Config.Classes.Shared.XYIsValid(tb.Text);
+			cancelEventArgs.Cancel = !Shared.XYIsValid(tb.Text);
 		}
 
 		private void LoadConfig(string configTxt)
 		{
-			ExpFavMenu_Config.Classes.Config c = Classes.Config.ReadConfig(configTxt);
+			Config c = Config.ReadConfig(configTxt);
 			// [menu]
 			LoadSectionMenu(c.GetConfigSection("menu"));
 
@@ -635,10 +631,10 @@ namespace ExpFavMenu_Config.Forms
 			try
 			{
 				// get template parser
-				var p = new ExpFavMenu_Config.Classes.TemplateParser();
+				var p = new TemplateParser();
 
 				// Fill in all fields
-				p.AddTag("Version",Classes.Product.ProductVersion);
+				p.AddTag("Version",Product.ProductVersion);
 
 				p.AddTag("MenuX",tbMenuX.Text);
 				p.AddTag("MenuY",tbMenuY.Text);
@@ -679,15 +675,13 @@ namespace ExpFavMenu_Config.Forms
 
 				p.AddTag("DebugEnabled",(cbDebugEnabled.Checked ? 1 : 0).ToString());
 
-				string filePath = ExpFavMenu_Config.Classes.Shared.PathCombine(
-					System.Environment.CurrentDirectory,"template.txt");
-				string configx = p.ParseTemplateFile(filePath);
-				return configx;
+				string filePath = Shared.PathCombine(Environment.CurrentDirectory,"template.txt");
+				return p.ParseTemplateFile(filePath);
 			}
 			catch (Exception e)
 			{
 				MessageBox.Show("Save failed.");
-				ExpFavMenu_Config.Classes.Shared.LogExceptionAndAlert(e);
+				Shared.LogExceptionAndAlert(e);
 				return string.Empty;
 			}
 		}
