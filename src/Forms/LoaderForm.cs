@@ -1,5 +1,4 @@
 using System;
-using System.Data;
 using System.IO;
 using System.Windows.Forms;
 using Microsoft.Win32;
@@ -124,11 +123,11 @@ namespace ExpFavMenu_Config.Forms
             // When Read fails, the editor still opens, with the text Read left in "text".
             if (ConfigManager.Read(file, out text))
             {
-                var config = false;
+                var versionChecked = false;
                 // The loop ends in one of three ways: a check passes, Ignore breaks out, or Abort
                 // closes the form and returns without opening the editor. Retry reads the file again
                 // and re-runs the checks.
-                while(!config)
+                while(!versionChecked)
                 {
                     var lower = text.ToLower();
                     // Indexes found in "lower" are later used to take a substring of "lower", so
@@ -222,12 +221,12 @@ namespace ExpFavMenu_Config.Forms
                     try
                     {
                         // A version string that System.Version cannot parse throws, and the empty
-                        // catch lets it fall through to config = true. Any value that does not
-                        // parse is therefore accepted as it stands.
+                        // catch lets it fall through to versionChecked = true. Any value that does
+                        // not parse is therefore accepted as it stands.
                         var fileVersion = new System.Version(versionString);
                         var ourVersion = new System.Version(Product.ProductVersion);
                         // A lower or higher file version asks Yes/No. No returns without opening
-                        // the editor, and Yes falls through to config = true.
+                        // the editor, and Yes falls through to versionChecked = true.
                         if (fileVersion.CompareTo(ourVersion) < 0)
                         {
                             var results = OlderVersionDialog();
@@ -274,7 +273,7 @@ namespace ExpFavMenu_Config.Forms
                     }
                     catch {}
 
-                    config = true;
+                    versionChecked = true;
                 }
             }
 
