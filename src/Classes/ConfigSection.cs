@@ -122,18 +122,10 @@ namespace ExpFavMenu_Config.Classes
 		public void SetBool(string key, string val)
 		{
 			var b = false;
+			int res;
+			if (int.TryParse(val, out res))
 			{
-				int res;
-				if (int.TryParse(val, out res))
-				{
-					try
-					{
-						b = Convert.ToBoolean(res);
-					}
-					catch
-					{
-					}
-				}
+				b = Convert.ToBoolean(res);
 			}
 			Set(key, b);
 		}
