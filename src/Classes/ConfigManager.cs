@@ -80,7 +80,7 @@ namespace ExpFavMenu_Config.Classes
 
 		public static bool Exists(string name)
 		{
-			return File.Exists((GetPath(name)));
+			return File.Exists(GetPath(name));
 		}
 		#endregion
 

@@ -19,12 +19,12 @@ namespace ExpFavMenu_Config.Classes
 		/// Wraps the tag in "[%" and "%]" where missing, so "Name" becomes "[%Name%]". The Tag
 		/// setter does not wrap.
 		/// </summary>
-		public TemplateTag(string Tag, string Value)
+		public TemplateTag(string tag, string value)
 		{
-			if (!Tag.StartsWith("[%")) Tag = "[%" + Tag;
-			if (!Tag.EndsWith("%]")) Tag += "%]";
-			_tag = Tag;
-			_value = Value;
+			if (!tag.StartsWith("[%")) tag = "[%" + tag;
+			if (!tag.EndsWith("%]")) tag += "%]";
+			_tag = tag;
+			_value = value;
 		}
 
 		protected virtual void OnTagChanged()
