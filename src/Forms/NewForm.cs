@@ -92,9 +92,6 @@ namespace ExpFavMenu_Config.Forms
 				_state = FileState.Saved;
 			}
 			else MessageBox.Show("Save failed.");
-
-			// Always refresh the config list.
-			ConfigManager.Refresh();
 		}
 
 
